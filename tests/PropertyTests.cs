@@ -8,7 +8,45 @@ using static com.velrara.ResultCode;
 
 namespace Velrara.Binding.Tests {
 
+	/// <summary>An app's own getter: every setting at one value, and "app" for text.</summary>
+	class FixedGetter : Java.Lang.Object, IPropertyGetter {
+		public int GetPropertyInts (int[] id_buffer, int[] value_buffer)
+		{
+			for (int i = 0; i < id_buffer.Length; i++)
+				value_buffer [i] = id_buffer [i] == PropertyID.DecodeTimeout ? 1234 : 1;
+			return 0;
+		}
+
+		public int GetPropertyStrings (int[] id_buffer, string[] value_buffer)
+		{
+			for (int i = 0; i < id_buffer.Length; i++)
+				value_buffer [i] = "app";
+			return 0;
+		}
+
+		public int GetPropertyAvailability (int[] id_buffer, bool[] availability_buffer)
+		{
+			for (int i = 0; i < id_buffer.Length; i++)
+				availability_buffer [i] = id_buffer [i] != PropertyID.PicklistEnable;
+			return 0;
+		}
+
+		public int GetPropertyRanges (int[] id_buffer, int[][] property_ranges) => -2;
+	}
+
 	public class PropertyTests {
+		[Fact]
+		public void AGroupLoadsFromAnAppsOwnGetter ()
+		{
+			var options = new ScannerOptions (new FixedGetter ());
+			Assert.Equal (1234, options.DecodeTimeout.Value);
+			Assert.True (options.AimEnable.Value);
+			Assert.Same (BeamMode.TargetTimeout, options.TargetMode.Value);
+			Assert.Equal ("app", new Formatting (new FixedGetter ()).LabelPrefix.Value);
+			Assert.True (options.IsSupported);
+			Assert.False (options.IsFullySupported);
+		}
+
 		[Fact]
 		public void AValueStoredThroughAGroupIsWhatTheScannerUsesAndTheOtherWayRound ()
 		{
