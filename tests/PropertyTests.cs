@@ -67,6 +67,7 @@ namespace Velrara.Binding.Tests {
 			Assert.Equal (SUCCESS, manager.SetPropertyStrings (new [] { PropertyID.LabelPrefix }, new [] { "<" }));
 			var formatting = new Formatting (manager);
 			Assert.Equal ("<", formatting.LabelPrefix.Value);
+			Assert.Equal ("NONE", formatting.SendCodeId.Value.ToString ());
 			formatting.LabelSuffix.Value = ">";
 			formatting.Store (manager, false);
 			var strings = new string [2];

@@ -41,7 +41,7 @@ namespace Java.Interop {
 		internal static Type WrapperFor (Type javaClass, Type wanted)
 		{
 			for (var t = javaClass; t != null; t = t.BaseType) {
-				var bound = Registered (JNIEnv.JavaName (t)).FirstOrDefault (b => b.IsClass && wanted.IsAssignableFrom (b));
+				var bound = Registered (JNIEnv.JavaName (t)).FirstOrDefault (b => b.IsClass && !b.IsAbstract && wanted.IsAssignableFrom (b));
 				if (bound != null)
 					return bound;
 			}
