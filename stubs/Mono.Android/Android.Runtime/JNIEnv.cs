@@ -89,12 +89,6 @@ namespace Android.Runtime {
 			return cachedJniClassHandle;
 		}
 
-		internal static IntPtr FindClass (string classname)
-		{
-			IntPtr handle = IntPtr.Zero;
-			return FindClass (classname, ref handle);
-		}
-
 		/// <summary>The C# type that holds the Java class of this JNI name, or null.</summary>
 		internal static Type FindJavaType (string jniName)
 		{

@@ -101,7 +101,10 @@ namespace Java.Interop {
 			}
 		}
 
-		protected override object Invoke (MethodInfo targetMethod, object[] args)
+		static readonly ConcurrentDictionary<MethodInfo, Delegate> handlers = new ConcurrentDictionary<MethodInfo, Delegate> ();
+
+		/// <summary>The connector's delegate for a Java interface method, found once from its bound interface's [Register].</summary>
+		static Delegate HandlerFor (MethodInfo targetMethod)
 		{
 			var javaName = JNIEnv.JavaName (targetMethod.DeclaringType);
 			var signature = JNIEnv.Signature (targetMethod);
@@ -113,7 +116,12 @@ namespace Java.Interop {
 				?? throw JNIEnv.JavaError ("java.lang.AbstractMethodError", javaName + "." + targetMethod.Name + signature);
 			var connector = register.Connector.Split (new [] { ':' }, 2);
 			var declaring = Type.GetType (connector [1], true);
-			var handler = (Delegate) declaring.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+			return (Delegate) declaring.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+		}
+
+		protected override object Invoke (MethodInfo targetMethod, object[] args)
+		{
+			var handler = handlers.GetOrAdd (targetMethod, HandlerFor);
 
 			var values = new object [args.Length + 2];
 			values [0] = IntPtr.Zero;

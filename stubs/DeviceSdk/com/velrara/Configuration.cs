@@ -170,9 +170,12 @@ namespace com.velrara.device.configuration {
 		{
 			if (to == null)
 				return ResultCode.ERR_INVALID_ARGUMENT;
-			var numbers = Properties (false).Where (p => IsAvailable (p)).ToList ();
+			var properties = getProperties ().Cast<Property> ().ToList ();
+			var available = Availability (properties);
+			var stored = properties.Where ((p, i) => available [i]).ToList ();
+			var numbers = stored.Where (p => !p.IsText).ToList ();
 			int result = to.setPropertyInts (numbers.Select (p => p.getId ()).ToArray (), numbers.Select (p => (int) p.Raw).ToArray ());
-			var texts = Properties (true).Where (p => IsAvailable (p)).ToList ();
+			var texts = stored.Where (p => p.IsText).ToList ();
 			int textResult = to.setPropertyStrings (texts.Select (p => p.getId ()).ToArray (), texts.Select (p => (string) p.Raw).ToArray ());
 			if (result == ResultCode.SUCCESS)
 				result = textResult;
@@ -181,26 +184,20 @@ namespace com.velrara.device.configuration {
 			return result;
 		}
 
-		bool[] Availability ()
+		/// <summary>Which of the properties the device has, as the getter the group was loaded from says.</summary>
+		bool[] Availability (List<Property> properties)
 		{
-			var ids = getProperties ().Cast<Property> ().Select (p => p.getId ()).ToArray ();
+			var ids = properties.Select (p => p.getId ()).ToArray ();
 			var available = new bool [ids.Length];
 			if (source == null || source.getPropertyAvailability (ids, available) != ResultCode.SUCCESS)
 				return new bool [ids.Length];
 			return available;
 		}
 
-		bool IsAvailable (Property property)
-		{
-			var ids = new [] { property.getId () };
-			var available = new bool [1];
-			return source != null && source.getPropertyAvailability (ids, available) == ResultCode.SUCCESS && available [0];
-		}
-
 		/// <summary>True when the device has at least one of the group's settings.</summary>
-		public bool isSupported () => Availability ().Any (a => a);
+		public bool isSupported () => Availability (getProperties ().Cast<Property> ().ToList ()).Any (a => a);
 
 		/// <summary>True when the device has all of the group's settings.</summary>
-		public bool isFullySupported () => Availability ().All (a => a);
+		public bool isFullySupported () => Availability (getProperties ().Cast<Property> ().ToList ()).All (a => a);
 	}
 }

@@ -134,6 +134,9 @@ namespace com.velrara.decode {
 
 		internal static bool IsEnabled (Symbology symbology) => symbology != null && Has (symbology.enableId) && Int (symbology.enableId) != 0;
 
+		/// <summary>The setting of this id when it holds values of type T (string for text, int for the rest).</summary>
+		static Setting Find<T> (int id) => settings.TryGetValue (id, out var setting) && setting.IsText == (typeof (T) == typeof (string)) ? setting : null;
+
 		internal static int Read<T> (int[] ids, T[] values, bool factory)
 		{
 			if (ids == null || values == null || values.Length < ids.Length)
@@ -141,7 +144,8 @@ namespace com.velrara.decode {
 			int result = ResultCode.SUCCESS;
 			lock (sync) {
 				for (int i = 0; i < ids.Length; i++) {
-					if (!settings.TryGetValue (ids [i], out var setting) || setting.IsText != (typeof (T) == typeof (string)))
+					var setting = Find<T> (ids [i]);
+					if (setting == null)
 						result = ResultCode.ERR_NOT_FOUND;
 					else
 						values [i] = (T) (factory ? (setting.IsText ? setting.Text : setting.Default) : current [ids [i]]);
@@ -157,7 +161,8 @@ namespace com.velrara.decode {
 			int result = ResultCode.SUCCESS;
 			lock (sync) {
 				for (int i = 0; i < ids.Length; i++) {
-					if (!settings.TryGetValue (ids [i], out var setting) || setting.IsText != (typeof (T) == typeof (string)))
+					var setting = Find<T> (ids [i]);
+					if (setting == null)
 						result = ResultCode.ERR_NOT_FOUND;
 					else if (values [i] is int n && (n < setting.Min || n > setting.Max) || values [i] is string s && s.Length > setting.Max || values [i] == null)
 						result = ResultCode.ERR_INVALID_ARGUMENT;
@@ -207,7 +212,7 @@ namespace com.velrara.decode {
 				current = Factory ();
 		}
 
-		/// <summary>Turns the scan of this manager on; false when another's is on.</summary>
+		/// <summary>Turns the scan of this manager on, in place of any other's.</summary>
 		internal static void StartScan (BarcodeManager manager)
 		{
 			lock (sync)
