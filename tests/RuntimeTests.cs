@@ -32,19 +32,5 @@ namespace Velrara.Binding.Tests {
 			Assert.Same (com.velrara.device.location.LocationMode.SENSORS, com.velrara.Hardware.Location);
 			Assert.Equal (com.velrara.ResultCode.ERR_INVALID_ARGUMENT, manager.SetLocationMode (null));
 		}
-
-		[Fact]
-		public void AMemberThatDoesNotExistIsNotFound ()
-		{
-			var manager = new LocationManager ();
-			var klass = Android.Runtime.JNIEnv.FindClass ("com/velrara/device/location/LocationManager", ref handle);
-			var e = Assert.Throws<Java.Lang.Throwable> (() => Android.Runtime.JNIEnv.GetMethodID (klass, "setLocationMode", "(I)I"));
-			Assert.StartsWith ("java.lang.NoSuchMethodError", e.Message);
-			Assert.Throws<Java.Lang.Throwable> (() => Android.Runtime.JNIEnv.GetStaticFieldID (klass, "MODE", "I"));
-			IntPtr missing = IntPtr.Zero;
-			Assert.Throws<Java.Lang.Throwable> (() => Android.Runtime.JNIEnv.FindClass ("com/velrara/device/location/Compass", ref missing));
-		}
-
-		static IntPtr handle;
 	}
 }

@@ -47,7 +47,6 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal bool z;
 		[FieldOffset (0)] internal char c;
 		[FieldOffset (0)] internal int i;
-		[FieldOffset (0)] internal long j;
 		[FieldOffset (0)] internal float f;
 		[FieldOffset (0)] internal IntPtr l;
 

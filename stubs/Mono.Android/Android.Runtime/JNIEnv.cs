@@ -351,7 +351,6 @@ namespace Android.Runtime {
 			if (type == typeof (int)) return value.i;
 			if (type == typeof (float)) return value.f;
 			if (type == typeof (char)) return value.c;
-			if (type == typeof (long)) return value.j;
 			var obj = Deref (value.l);
 			if (obj != null && !type.IsInstanceOfType (obj))
 				throw new ArgumentException ("JNI ERROR: " + JavaName (obj.GetType ()) + " passed where " + JavaName (type) + " is expected");
@@ -394,7 +393,6 @@ namespace Android.Runtime {
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Invoke (jobject, jmethod, null);
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Invoke (jobject, jmethod, parms);
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Invoke (jobject, jmethod, null);
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Invoke (jobject, jmethod, parms);
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Ref (Invoke (jobject, jmethod, null));
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Ref (Invoke (jobject, jmethod, parms));
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => Ref (Invoke (jclass, jmethod, null));
@@ -409,7 +407,6 @@ namespace Android.Runtime {
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int) Invoke (jobject, jmethod, null);
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Invoke (jobject, jmethod, parms);
 		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (float) Invoke (jobject, jmethod, null);
-		public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (float) Invoke (jobject, jmethod, parms);
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Ref (Invoke (jobject, jmethod, null));
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Ref (Invoke (jobject, jmethod, parms));
 
@@ -450,17 +447,6 @@ namespace Android.Runtime {
 		public static IntPtr NewArray (bool[] array) => Ref (ToJava (array));
 		public static IntPtr NewArray (string[] array) => Ref (ToJava (array));
 		public static IntPtr NewArray (int[][] array) => Ref (ToJava (array));
-
-		public static IntPtr NewArray<T> (T[] array) where T : IJavaObject
-		{
-			if (array == null)
-				return IntPtr.Zero;
-			var elementType = FindJavaType (GetJniName (typeof (T)));
-			var copy = Array.CreateInstance (elementType, array.Length);
-			for (int i = 0; i < array.Length; i++)
-				copy.SetValue (Deref (ToLocalJniHandle (array [i])), i);
-			return Ref (copy);
-		}
 
 		/// <summary>A managed copy of a Java-side array, its elements converted to elementType.</summary>
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
