@@ -32,16 +32,16 @@ namespace Com.Velrara.Decode.Configuration {
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Aztec']/constructor[@name='Aztec' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Aztec (Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Aztec (Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero) {
 				return;
 			}
 
 			// The argument is built before the type check because both creation paths pass the
-			// same editor.
+			// same getter.
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// Subclasses go through their own Java peer with this signature, so the peer must
 			// declare a matching constructor.
 			if (GetType () != typeof (Aztec)) {

@@ -129,14 +129,14 @@ namespace Com.Velrara.Decode.Configuration {
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Codabar']/constructor[@name='Codabar' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Codabar (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Codabar (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java object is already bound to this instance, and
 			// creating another would leave that one unused.
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = new JValue (editor);
+			var __o = new JValue (getter);
 			// The argument block lives on the stack and is valid only while this constructor runs.
 			var __args = stackalloc JValue [1];
 			__args [0] = __o;

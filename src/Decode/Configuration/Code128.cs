@@ -79,13 +79,13 @@ namespace Com.Velrara.Decode.Configuration {
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Code128']/constructor[@name='Code128' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Code128 (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Code128 (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when the Java peer already exists, so no second Java object is made.
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = new JValue (editor);
+			var __o = new JValue (getter);
 			var __args = stackalloc JValue [1];
 			__args [0] = __o;
 			// Subclasses go through their own Java class. Only an exact Code128 uses the cached

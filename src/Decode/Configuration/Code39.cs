@@ -195,15 +195,15 @@ namespace Com.Velrara.Decode.Configuration {
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Code39']/constructor[@name='Code39' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Code39 (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Code39 (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means the Java object exists and is bound. Returning
 			// keeps that binding.
 			if (Handle != IntPtr.Zero)
 				return;
 
-			// The editor is passed to the Java constructor as its Java reference inside a JValue.
-			var __o = new JValue (editor);
+			// The getter is passed to the Java constructor as its Java reference inside a JValue.
+			var __o = new JValue (getter);
 			var __args = stackalloc JValue [1];
 			__args [0] = __o;
 			// Only an exact Code39 may use the cached Code39 constructor. A subclass needs its own

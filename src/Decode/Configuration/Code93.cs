@@ -31,13 +31,13 @@ namespace Com.Velrara.Decode.Configuration {
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Code93']/constructor[@name='Code93' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Code93 (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Code93 (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// There is nothing to create when the Java peer is already bound.
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = new JValue (editor);
+			var __o = new JValue (getter);
 			var __args = stackalloc JValue [1];
 			__args [0] = __o;
 			// Subclasses are built from their own Java class. The cached ID below is valid only

@@ -31,13 +31,13 @@ namespace Com.Velrara.Decode.Configuration {
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Datamatrix']/constructor[@name='Datamatrix' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Datamatrix (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Datamatrix (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a Java object is already bound to this instance.
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = new JValue (editor);
+			var __o = new JValue (getter);
 			// The argument block is stack storage and is valid only until the constructor returns.
 			var __args = stackalloc JValue [1];
 			__args [0] = __o;

@@ -196,11 +196,11 @@ namespace Com.Velrara.Decode.Configuration {
 		protected DecodingNotification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <summary>
-		/// Creates a new Java object around editor. The base call passes Zero, so no Java object
+		/// Creates a new Java object around getter. The base call passes Zero, so no Java object
 		/// exists yet.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe DecodingNotification (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DecodingNotification (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when the Java side created this object and the runtime is
 			// activating its managed peer. Building another would make a second Java object.
@@ -210,7 +210,7 @@ namespace Com.Velrara.Decode.Configuration {
 			// One constructor argument. The stackalloc memory lives only for this call, which
 			// covers all the JNI calls below.
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// A managed subclass has its own Java class, so the instance is created from that type
 			// by signature. Using class_ref would build a plain DecodingNotification on the Java
 			// side.

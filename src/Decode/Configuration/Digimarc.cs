@@ -54,14 +54,14 @@ namespace Com.Velrara.Decode.Configuration {
 		protected Digimarc (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Digimarc (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Digimarc (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Already set when the Java side created the object and this is its managed peer.
 			if (Handle != IntPtr.Zero)
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// A managed subclass is created from its own Java class so its overrides are reached.
 			// The exact type uses the cached constructor ID below.
 			if (GetType () != typeof (Digimarc)) {

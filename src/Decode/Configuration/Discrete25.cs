@@ -31,13 +31,13 @@ namespace Com.Velrara.Decode.Configuration {
 		protected Discrete25 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Discrete25 (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Discrete25 (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// For a managed subclass, the Java object comes from the subclass's type, not this
 			// class.
 			if (GetType () != typeof (Discrete25)) {

@@ -53,7 +53,7 @@ namespace Com.Velrara.Decode.Configuration {
 		protected DisplayNotification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe DisplayNotification (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DisplayNotification (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Nonzero only when the runtime is attaching this object to an existing Java instance.
 			// In that case no new one is built.
@@ -61,7 +61,7 @@ namespace Com.Velrara.Decode.Configuration {
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// Subclasses are created through their own Java class so they are not built as a plain
 			// DisplayNotification.
 			if (GetType () != typeof (DisplayNotification)) {

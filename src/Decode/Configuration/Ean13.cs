@@ -109,7 +109,7 @@ namespace Com.Velrara.Decode.Configuration {
 		protected Ean13 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Ean13 (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Ean13 (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Already set when the runtime is building the managed peer of a Java-created object,
 			// so skip creating another.
@@ -117,7 +117,7 @@ namespace Com.Velrara.Decode.Configuration {
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// Managed subclasses get their Java object from their own class, so their overrides
 			// are reachable.
 			if (GetType () != typeof (Ean13)) {

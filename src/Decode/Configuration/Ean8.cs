@@ -99,7 +99,7 @@ namespace Com.Velrara.Decode.Configuration
         static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Ean8']/constructor[@name='Ean8' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
         [Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-        public unsafe Ean8 (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe Ean8 (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means a Java peer is already attached, and creating a second one
             // would orphan it.
@@ -107,7 +107,7 @@ namespace Com.Velrara.Decode.Configuration
                 return;
 
             JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (editor);
+            __args [0] = new JValue (getter);
             // A managed subclass needs an instance of its own Java type. Construction therefore
             // goes by the runtime type and signature, not this class's cached constructor ID.
             if (((object) this).GetType () != typeof (Ean8)) {

@@ -188,7 +188,7 @@ namespace Com.Velrara.Decode.Configuration
         static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Formatting']/constructor[@name='Formatting' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
         [Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-        public unsafe Formatting (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe Formatting (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // The handle is already set only when a peer was attached during base construction.
             // Returning here avoids making a second Java object.
@@ -196,9 +196,9 @@ namespace Com.Velrara.Decode.Configuration
                 return;
 
             // The argument buffer lives on the stack and is valid only inside this constructor.
-            // The editor is passed as its Java handle.
+            // The getter is passed as its Java handle.
             JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (editor);
+            __args [0] = new JValue (getter);
             // A managed subclass is created through its own Java type, found from its runtime type
             // and the constructor signature.
             if (((object) this).GetType () != typeof (Formatting)) {
@@ -213,7 +213,7 @@ namespace Com.Velrara.Decode.Configuration
             if (id_ctor_Lcom_velrara_device_configuration_PropertyGetter_ == IntPtr.Zero)
                 id_ctor_Lcom_velrara_device_configuration_PropertyGetter_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/velrara/device/configuration/PropertyGetter;)V");
             // Start allocates the object and registers the handle. Finish then runs the Java
-            // constructor with the editor.
+            // constructor with the getter.
             SetHandle (
                     JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_velrara_device_configuration_PropertyGetter_, __args),
                     JniHandleOwnership.TransferLocalRef);

@@ -157,14 +157,14 @@ namespace Com.Velrara.Decode.Configuration
         static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='GoodRead']/constructor[@name='GoodRead' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
         [Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-        public unsafe GoodRead (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe GoodRead (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Return early when a peer already exists, so no second Java object is created.
             if (Handle != IntPtr.Zero)
                 return;
 
             JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (editor);
+            __args [0] = new JValue (getter);
             // A subclass needs an instance of its own Java type, so the cached constructor ID of
             // this class cannot be used for it.
             if (((object) this).GetType () != typeof (GoodRead)) {

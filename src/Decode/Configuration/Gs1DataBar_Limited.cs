@@ -40,14 +40,14 @@ namespace Com.Velrara.Decode.Configuration
         static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Gs1DataBar_Limited']/constructor[@name='Gs1DataBar_Limited' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
         [Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-        public unsafe Gs1DataBar_Limited (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe Gs1DataBar_Limited (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // An already attached peer means there is nothing left to create.
             if (Handle != IntPtr.Zero)
                 return;
 
             JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (editor);
+            __args [0] = new JValue (getter);
             // Managed subclasses are created through their own Java type and the constructor
             // signature.
             if (((object) this).GetType () != typeof (Gs1DataBar_Limited)) {

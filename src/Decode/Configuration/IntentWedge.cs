@@ -136,7 +136,7 @@ namespace Com.Velrara.Decode.Configuration {
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='IntentWedge']/constructor[@name='IntentWedge' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe IntentWedge (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IntentWedge (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already set means the Java object exists and this managed peer is being
 			// bound to it. Going on would create a second Java object.
@@ -145,7 +145,7 @@ namespace Com.Velrara.Decode.Configuration {
 
 			// The argument array lives on the stack only for the duration of this constructor.
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// For a managed subclass, the Java object is created through the subclass's own Java
 			// type, so Java calls can reach its overrides.
 			if (GetType () != typeof (IntentWedge)) {

@@ -31,7 +31,7 @@ namespace Com.Velrara.Decode.Configuration
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Matrix25']/constructor[@name='Matrix25' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Matrix25 (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Matrix25 (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the runtime activated this object from Java. Creating a
 			// Java instance here would pair one managed object with two Java objects.
@@ -39,7 +39,7 @@ namespace Com.Velrara.Decode.Configuration
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// A managed subclass has to be created through its own Java class, found from
 			// GetType() and the signature. The cached Matrix25 constructor ID does not apply to
 			// it.

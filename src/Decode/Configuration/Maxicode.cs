@@ -34,7 +34,7 @@ namespace Com.Velrara.Decode.Configuration
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Maxicode']/constructor[@name='Maxicode' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Maxicode (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Maxicode (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// An existing handle means the Java side created this object first, so no second Java
 			// instance is made.
@@ -42,7 +42,7 @@ namespace Com.Velrara.Decode.Configuration
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// Subclasses are built from their own Java class by signature. The Maxicode
 			// constructor ID is only valid for this exact type.
 			if (GetType () != typeof (Maxicode)) {

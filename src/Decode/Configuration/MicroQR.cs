@@ -34,7 +34,7 @@ namespace Com.Velrara.Decode.Configuration
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='MicroQR']/constructor[@name='MicroQR' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe MicroQR (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MicroQR (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle set by Java-side activation means the Java object already exists, so
 			// nothing more is created.
@@ -42,7 +42,7 @@ namespace Com.Velrara.Decode.Configuration
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// Subclasses go through their own Java class found by GetType() and the signature. The
 			// cached MicroQR ID only fits this exact type.
 			if (GetType () != typeof (MicroQR)) {

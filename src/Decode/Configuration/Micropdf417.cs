@@ -35,7 +35,7 @@ namespace Com.Velrara.Decode.Configuration
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Micropdf417']/constructor[@name='Micropdf417' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Micropdf417 (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Micropdf417 (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The runtime may have set the handle already when activating from Java. In that case
 			// this returns without building a second Java object.
@@ -43,7 +43,7 @@ namespace Com.Velrara.Decode.Configuration
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// A managed subclass needs its own Java class, located through GetType(), instead of
 			// the cached Micropdf417 constructor ID.
 			if (GetType () != typeof (Micropdf417)) {

@@ -117,7 +117,7 @@ namespace Com.Velrara.Decode.Configuration
 		static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='Msi']/constructor[@name='Msi' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
 		[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-		public unsafe Msi (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Msi (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java activated this object, the handle is already set and no second Java
 			// instance is created.
@@ -125,7 +125,7 @@ namespace Com.Velrara.Decode.Configuration
 				return;
 
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (editor);
+			__args [0] = new JValue (getter);
 			// A managed subclass must be created from its own Java class by signature. The cached
 			// Msi constructor ID belongs to Msi alone.
 			if (GetType () != typeof (Msi)) {

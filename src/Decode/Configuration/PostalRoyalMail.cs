@@ -65,7 +65,7 @@ namespace Com.Velrara.Decode.Configuration
     	static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
     	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='PostalRoyalMail']/constructor[@name='PostalRoyalMail' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
     	[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-    	public unsafe PostalRoyalMail (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    	public unsafe PostalRoyalMail (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     	{
     		// A handle that is already set means a Java instance exists for this object, so a
     		// second one must not be created.
@@ -73,7 +73,7 @@ namespace Com.Velrara.Decode.Configuration
     			return;
     
     		JValue* __args = stackalloc JValue [1];
-    		__args [0] = new JValue (editor);
+    		__args [0] = new JValue (getter);
     		if (GetType () != typeof (PostalRoyalMail)) {
     			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args), JniHandleOwnership.TransferLocalRef);
     			JNIEnv.FinishCreateInstance (Handle, "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args);

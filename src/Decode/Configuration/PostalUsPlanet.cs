@@ -37,7 +37,7 @@ namespace Com.Velrara.Decode.Configuration
     	static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
     	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='PostalUsPlanet']/constructor[@name='PostalUsPlanet' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
     	[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-    	public unsafe PostalUsPlanet (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    	public unsafe PostalUsPlanet (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     	{
     		// The base constructor was given IntPtr.Zero, so a non-zero handle here can only have
     		// been set during construction.
@@ -45,7 +45,7 @@ namespace Com.Velrara.Decode.Configuration
     			return;
     
     		JValue* __args = stackalloc JValue [1];
-    		__args [0] = new JValue (editor);
+    		__args [0] = new JValue (getter);
     		if (GetType () != typeof (PostalUsPlanet)) {
     			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args), JniHandleOwnership.TransferLocalRef);
     			JNIEnv.FinishCreateInstance (Handle, "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args);

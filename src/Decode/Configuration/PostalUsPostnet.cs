@@ -37,17 +37,17 @@ namespace Com.Velrara.Decode.Configuration
     	static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
     	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='PostalUsPostnet']/constructor[@name='PostalUsPostnet' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
     	[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-    	public unsafe PostalUsPostnet (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    	public unsafe PostalUsPostnet (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     	{
     		// Skips construction when a Java peer is already attached, so the object is never
     		// bound twice.
     		if (Handle != IntPtr.Zero)
     			return;
     
-    		// One stack-allocated JValue carries the editor. The number and order of arguments
+    		// One stack-allocated JValue carries the getter. The number and order of arguments
     		// must match the constructor descriptor.
     		JValue* __args = stackalloc JValue [1];
-    		__args [0] = new JValue (editor);
+    		__args [0] = new JValue (getter);
     		if (GetType () != typeof (PostalUsPostnet)) {
     			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args), JniHandleOwnership.TransferLocalRef);
     			JNIEnv.FinishCreateInstance (Handle, "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args);

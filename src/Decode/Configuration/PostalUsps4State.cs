@@ -37,7 +37,7 @@ namespace Com.Velrara.Decode.Configuration
     	static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
     	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='PostalUsps4State']/constructor[@name='PostalUsps4State' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
     	[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-    	public unsafe PostalUsps4State (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    	public unsafe PostalUsps4State (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     	{
     		// The base was given IntPtr.Zero, so a handle set at this point comes from
     		// construction already in progress. Returning avoids a second Java object.
@@ -45,7 +45,7 @@ namespace Com.Velrara.Decode.Configuration
     			return;
     
     		JValue* __args = stackalloc JValue [1];
-    		__args [0] = new JValue (editor);
+    		__args [0] = new JValue (getter);
     		// A subclass has a Java type of its own, so it is created by managed type and
     		// descriptor rather than through this class's cached method ID.
     		if (GetType () != typeof (PostalUsps4State)) {

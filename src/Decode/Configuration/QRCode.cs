@@ -44,13 +44,13 @@ namespace Com.Velrara.Decode.Configuration
         static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='QRCode']/constructor[@name='QRCode' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
         [Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-        public unsafe QRCode (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe QRCode (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;
 
             JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (editor);
+            __args [0] = new JValue (getter);
             // A managed subclass needs its own Java wrapper as the instance's class, or its
             // overrides are never called from Java.
             if (GetType () != typeof (QRCode)) {

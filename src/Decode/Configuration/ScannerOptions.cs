@@ -243,7 +243,7 @@ namespace Com.Velrara.Decode.Configuration
     	static IntPtr id_ctor_Lcom_velrara_device_configuration_PropertyGetter_;
     	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.decode.configuration']/class[@name='ScannerOptions']/constructor[@name='ScannerOptions' and count(parameter)=1 and parameter[1][@type='com.velrara.device.configuration.PropertyGetter']]"
     	[Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
-    	public unsafe ScannerOptions (global::Com.Velrara.Device.Configuration.IPropertyGetter editor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    	public unsafe ScannerOptions (global::Com.Velrara.Device.Configuration.IPropertyGetter getter) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     	{
     		// The base was passed IntPtr.Zero, so only construction already in progress can have
     		// set the handle. Returning keeps the object bound to a single Java instance.
@@ -251,7 +251,7 @@ namespace Com.Velrara.Decode.Configuration
     			return;
     
     		JValue* __args = stackalloc JValue [1];
-    		__args [0] = new JValue (editor);
+    		__args [0] = new JValue (getter);
     		// A managed subclass is created by its own type, so the Java instance is of the
     		// subclass's wrapper class.
     		if (GetType () != typeof (ScannerOptions)) {
