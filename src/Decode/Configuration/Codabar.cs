@@ -136,10 +136,9 @@ namespace Com.Velrara.Decode.Configuration {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = new JValue (getter);
 			// The argument block lives on the stack and is valid only while this constructor runs.
 			var __args = stackalloc JValue [1];
-			__args [0] = __o;
+			__args [0] = new JValue (getter);
 			// A managed subclass must be created through its own Java class, found from the real
 			// type, not through the cached Codabar constructor.
 			if (GetType () != typeof (Codabar)) {

@@ -85,9 +85,8 @@ namespace Com.Velrara.Decode.Configuration {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = new JValue (getter);
 			var __args = stackalloc JValue [1];
-			__args [0] = __o;
+			__args [0] = new JValue (getter);
 			// Subclasses go through their own Java class. Only an exact Code128 uses the cached
 			// constructor ID below.
 			if (GetType () != typeof (Code128)) {

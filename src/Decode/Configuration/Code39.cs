@@ -203,9 +203,8 @@ namespace Com.Velrara.Decode.Configuration {
 				return;
 
 			// The getter is passed to the Java constructor as its Java reference inside a JValue.
-			var __o = new JValue (getter);
 			var __args = stackalloc JValue [1];
-			__args [0] = __o;
+			__args [0] = new JValue (getter);
 			// Only an exact Code39 may use the cached Code39 constructor. A subclass needs its own
 			// Java class, looked up from its managed type.
 			if (GetType () != typeof (Code39)) {

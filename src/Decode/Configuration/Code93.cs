@@ -37,9 +37,8 @@ namespace Com.Velrara.Decode.Configuration {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = new JValue (getter);
 			var __args = stackalloc JValue [1];
-			__args [0] = __o;
+			__args [0] = new JValue (getter);
 			// Subclasses are built from their own Java class. The cached ID below is valid only
 			// for Code93 itself.
 			if (GetType () != typeof (Code93)) {

@@ -37,10 +37,9 @@ namespace Com.Velrara.Decode.Configuration {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __o = new JValue (getter);
 			// The argument block is stack storage and is valid only until the constructor returns.
 			var __args = stackalloc JValue [1];
-			__args [0] = __o;
+			__args [0] = new JValue (getter);
 			// A subclass must be created through its own Java class, not through the cached
 			// Datamatrix constructor.
 			if (GetType () != typeof (Datamatrix)) {

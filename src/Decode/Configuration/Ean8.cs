@@ -110,9 +110,9 @@ namespace Com.Velrara.Decode.Configuration
             __args [0] = new JValue (getter);
             // A managed subclass needs an instance of its own Java type. Construction therefore
             // goes by the runtime type and signature, not this class's cached constructor ID.
-            if (((object) this).GetType () != typeof (Ean8)) {
+            if (GetType () != typeof (Ean8)) {
                 SetHandle (
-                        JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args),
+                        JNIEnv.StartCreateInstance (GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args),
                         JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance (Handle, "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args);
                 return;

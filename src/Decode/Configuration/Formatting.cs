@@ -201,9 +201,9 @@ namespace Com.Velrara.Decode.Configuration
             __args [0] = new JValue (getter);
             // A managed subclass is created through its own Java type, found from its runtime type
             // and the constructor signature.
-            if (((object) this).GetType () != typeof (Formatting)) {
+            if (GetType () != typeof (Formatting)) {
                 SetHandle (
-                        JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args),
+                        JNIEnv.StartCreateInstance (GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args),
                         JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance (Handle, "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args);
                 return;

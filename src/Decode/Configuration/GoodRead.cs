@@ -167,9 +167,9 @@ namespace Com.Velrara.Decode.Configuration
             __args [0] = new JValue (getter);
             // A subclass needs an instance of its own Java type, so the cached constructor ID of
             // this class cannot be used for it.
-            if (((object) this).GetType () != typeof (GoodRead)) {
+            if (GetType () != typeof (GoodRead)) {
                 SetHandle (
-                        JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args),
+                        JNIEnv.StartCreateInstance (GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args),
                         JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance (Handle, "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args);
                 return;

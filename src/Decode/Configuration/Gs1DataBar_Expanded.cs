@@ -50,9 +50,9 @@ namespace Com.Velrara.Decode.Configuration
             __args [0] = new JValue (getter);
             // Managed subclasses are created through their own Java type and the constructor
             // signature.
-            if (((object) this).GetType () != typeof (Gs1DataBar_Expanded)) {
+            if (GetType () != typeof (Gs1DataBar_Expanded)) {
                 SetHandle (
-                        JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args),
+                        JNIEnv.StartCreateInstance (GetType (), "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args),
                         JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance (Handle, "(Lcom/velrara/device/configuration/PropertyGetter;)V", __args);
                 return;
