@@ -99,7 +99,7 @@ namespace Com.Velrara.Device.Notification
 		static IntPtr id_blinkLed_Lcom_velrara_device_notification_Led_III;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velrara.device.notification']/class[@name='LedManager']/method[@name='blinkLed' and count(parameter)=4 and parameter[1][@type='com.velrara.device.notification.Led'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[Register ("blinkLed", "(Lcom/velrara/device/notification/Led;III)I", "GetBlinkLed_Lcom_velrara_device_notification_Led_IIIHandler")]
-		public virtual unsafe new int BlinkLed (global::Com.Velrara.Device.Notification.Led id, int count, int onMS, int offMS)
+		public virtual unsafe int BlinkLed (global::Com.Velrara.Device.Notification.Led id, int count, int onMS, int offMS)
 		{
 			if (id_blinkLed_Lcom_velrara_device_notification_Led_III == IntPtr.Zero)
 				id_blinkLed_Lcom_velrara_device_notification_Led_III = JNIEnv.GetMethodID (class_ref, "blinkLed", "(Lcom/velrara/device/notification/Led;III)I");
@@ -145,7 +145,7 @@ namespace Com.Velrara.Device.Notification
 		static IntPtr id_blinkLed_Lcom_velrara_device_notification_Led_IIII;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velrara.device.notification']/class[@name='LedManager']/method[@name='blinkLed' and count(parameter)=5 and parameter[1][@type='com.velrara.device.notification.Led'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
 		[Register ("blinkLed", "(Lcom/velrara/device/notification/Led;IIII)I", "GetBlinkLed_Lcom_velrara_device_notification_Led_IIIIHandler")]
-		public virtual unsafe new int BlinkLed (global::Com.Velrara.Device.Notification.Led id, int ARGB, int count, int onMS, int offMS)
+		public virtual unsafe int BlinkLed (global::Com.Velrara.Device.Notification.Led id, int ARGB, int count, int onMS, int offMS)
 		{
 			if (id_blinkLed_Lcom_velrara_device_notification_Led_IIII == IntPtr.Zero)
 				id_blinkLed_Lcom_velrara_device_notification_Led_IIII = JNIEnv.GetMethodID (class_ref, "blinkLed", "(Lcom/velrara/device/notification/Led;IIII)I");
@@ -188,7 +188,7 @@ namespace Com.Velrara.Device.Notification
 		static IntPtr id_setLed_Lcom_velrara_device_notification_Led_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velrara.device.notification']/class[@name='LedManager']/method[@name='setLed' and count(parameter)=2 and parameter[1][@type='com.velrara.device.notification.Led'] and parameter[2][@type='boolean']]"
 		[Register ("setLed", "(Lcom/velrara/device/notification/Led;Z)I", "GetSetLed_Lcom_velrara_device_notification_Led_ZHandler")]
-		public virtual unsafe new int SetLed (global::Com.Velrara.Device.Notification.Led id, bool enable)
+		public virtual unsafe int SetLed (global::Com.Velrara.Device.Notification.Led id, bool enable)
 		{
 			if (id_setLed_Lcom_velrara_device_notification_Led_Z == IntPtr.Zero)
 				id_setLed_Lcom_velrara_device_notification_Led_Z = JNIEnv.GetMethodID (class_ref, "setLed", "(Lcom/velrara/device/notification/Led;Z)I");
@@ -226,7 +226,7 @@ namespace Com.Velrara.Device.Notification
 		static IntPtr id_setLed_Lcom_velrara_device_notification_Led_ZI;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velrara.device.notification']/class[@name='LedManager']/method[@name='setLed' and count(parameter)=3 and parameter[1][@type='com.velrara.device.notification.Led'] and parameter[2][@type='boolean'] and parameter[3][@type='int']]"
 		[Register ("setLed", "(Lcom/velrara/device/notification/Led;ZI)I", "GetSetLed_Lcom_velrara_device_notification_Led_ZIHandler")]
-		public virtual unsafe new int SetLed (global::Com.Velrara.Device.Notification.Led id, bool enable, int ARGB)
+		public virtual unsafe int SetLed (global::Com.Velrara.Device.Notification.Led id, bool enable, int ARGB)
 		{
 			if (id_setLed_Lcom_velrara_device_notification_Led_ZI == IntPtr.Zero)
 				id_setLed_Lcom_velrara_device_notification_Led_ZI = JNIEnv.GetMethodID (class_ref, "setLed", "(Lcom/velrara/device/notification/Led;ZI)I");
